@@ -52,12 +52,12 @@ namespace ExternalApiProviderStub
 
         public SessionProductivityResultDto GetSessionsProductivity(QueryObjectDto query)
         {
-            var sessions = Select("session", query);
+            var sessions = Matching("session", query);
             return new SessionProductivityResultDto { ProductiveTime = ProductiveTime(sessions), TotalTime = TotalTime(sessions) };
         }
 
         public List<SessionResultDto> GetSessions(QueryObjectDto query) =>
-            Select("session", query).Select(session => new SessionResultDto
+            Matching("session", query).Select(session => new SessionResultDto
             {
                 UserId = int.Parse(session[1]), Client = session[2], Start = Time(session[3]), End = Time(session[4])
             }).ToList();
@@ -66,7 +66,7 @@ namespace ExternalApiProviderStub
             Records("user").Select(user => Tuple.Create(int.Parse(user[1]), user[2])).ToList();
 
         public List<UserProductivityDto> GetUserProductivity(QueryObjectDto query) =>
-            Select("session", query).GroupBy(session => int.Parse(session[1])).OrderBy(sessions => sessions.Key)
+            Matching("session", query).GroupBy(session => int.Parse(session[1])).OrderBy(sessions => sessions.Key)
                 .Select(sessions => new UserProductivityDto
                 {
                     UserId = sessions.Key,
@@ -84,7 +84,7 @@ namespace ExternalApiProviderStub
 
         public AlertResultDto GetAlerts(QueryObjectDto query) => new AlertResultDto
         {
-            Alerts = Select("alert", query).Select(alert => Tuple.Create(Time(alert[3]), alert[4])).ToList()
+            Alerts = Matching("alert", query).Select(alert => Tuple.Create(Time(alert[3]), alert[4])).ToList()
         };
 
         public Task<string> GetThumbprintAsync() => Task.FromResult(GetThumbprint());
@@ -134,7 +134,7 @@ namespace ExternalApiProviderStub
         }
 
         // The sessions or alerts of the query's users and clients whose start or time lies in [From, To).
-        private List<string[]> Select(string kind, QueryObjectDto query)
+        private List<string[]> Matching(string kind, QueryObjectDto query)
         {
             if (query.Token == null || !loginTokens.Contains(query.Token))
                 throw Fault(GenericFaultStatus.Unauthorized, "The token is not from a login");
@@ -146,7 +146,7 @@ namespace ExternalApiProviderStub
         }
 
         private List<StatisticsResultDto> Statistics(QueryObjectDto query, int nameField) =>
-            Select("session", query).Where(session => session[nameField].Length > 0).GroupBy(session => session[nameField])
+            Matching("session", query).Where(session => session[nameField].Length > 0).GroupBy(session => session[nameField])
                 .Select(sessions => new StatisticsResultDto { Name = sessions.Key, Duration = TotalTime(sessions) })
                 .OrderByDescending(statistics => statistics.Duration).ToList();
 
