@@ -140,9 +140,13 @@ namespace ExternalApiProviderStub
                 throw Fault(GenericFaultStatus.Unauthorized, "The token is not from a login");
             if (query.CancellationToken != null && cancelledTokens.Contains(query.CancellationToken))
                 throw Fault(GenericFaultStatus.Generic, "The request was cancelled");
-            return Records(kind).Where(record => Time(record[3]) >= query.From && Time(record[3]) < query.To
-                && (query.UserIds == null || query.UserIds.Count == 0 || query.UserIds.Contains(int.Parse(record[1])))
-                && (query.Clients == null || query.Clients.Count == 0 || query.Clients.Contains(record[2]))).ToList();
+            return Records(kind).Where(record =>
+            {
+                var time = Time(record[3]);
+                return time >= query.From && time < query.To
+                    && (query.UserIds == null || query.UserIds.Count == 0 || query.UserIds.Contains(int.Parse(record[1])))
+                    && (query.Clients == null || query.Clients.Count == 0 || query.Clients.Contains(record[2]));
+            }).ToList();
         }
 
         private List<StatisticsResultDto> Statistics(QueryObjectDto query, int nameField) =>
